@@ -9,7 +9,7 @@ class GridPlugin : ISplitScreenPlugin
 
   public SplitParameters GetSplit(string name)
   {
-    int n = int.Parse(name), side = n == 4 ? 2 : 1;
+    int n = int.Parse(name), side = (int)Math.Sqrt(n);
     var p = Enumerable.Range(0, n).Select(i => new ImagePosition { Row = i / side, Column = i % side }).ToArray();
     return new SplitParameters { Name = name, Split = n, Rows = side, Columns = side, ImagePositionParameters = p };
   }
